@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-namespace WMIOperator
+namespace WMIOperator.Forms
 {
     /// <summary>
     /// TextBox subclass that suppresses the balloon tip the edit control would otherwise pop up,
