@@ -21,8 +21,16 @@ namespace WMIOperator.Tests
                 var splash = new SplashForm();
                 CustomProgressBar progressBar = TestMachine.Find<CustomProgressBar>(splash, "progressBar");
 
+                // Closes a splash that ProgressDone failed to close, so the test fails instead of hanging.
+                bool timedOut = false;
+                var timeout = new System.Windows.Forms.Timer { Interval = 60000 };
+                timeout.Tick += (sender, e) => { timedOut = true; timeout.Stop(); splash.Close(); };
+                timeout.Start();
+
                 Application.Run(splash);
 
+                timeout.Dispose();
+                Assert.False(timedOut);
                 Assert.Equal(100, progressBar.Value);
                 Assert.True(File.Exists(TestMachine.XmlFile));
             }
