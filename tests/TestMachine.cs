@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml;
 using System.Xml.Linq;
 using Microsoft.Win32;
-using WMIOperator;
 using Xunit;
 
 // The tests share the working directory, the environment, the registry and DataLoader's static

@@ -1,5 +1,4 @@
 using Microsoft.Win32;
-using WMIOperator;
 using Xunit;
 
 namespace WMIOperator.Tests
