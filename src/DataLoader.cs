@@ -120,7 +120,7 @@ namespace WMIOperator
             {
                 XmlElement xml_BIOS_OEMKey = xmlDoc.CreateElement("BIOS_OEMKey");
                 xml_BIOS.AppendChild(xml_BIOS_OEMKey);
-                xml_BIOS_OEMKey.InnerXml = (soft.Properties["OA3xOriginalProductKey"].Value).ToString();
+                xml_BIOS_OEMKey.InnerXml = soft.Properties["OA3xOriginalProductKey"].Value?.ToString();
             }
             // get the BIOS info
             ManagementObjectSearcher biosQuery = new ManagementObjectSearcher("select * from Win32_BIOS");
@@ -345,9 +345,14 @@ namespace WMIOperator
         private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
 
-            // alreadyLoaded becomes true only after the done subscribers have run.
+            // A step that threw is written to the log as ComputerSystemInfo does, and the load
+            // is not marked done. alreadyLoaded is set only after the done subscribers have run.
+            if (e.Error != null)
+            {
+                File.AppendAllText(outFile_Path, e.Error.ToString());
+            }
             ProgressDone?.Invoke(this, null);
-            alreadyLoaded = true;
+            alreadyLoaded = e.Error == null;
 
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Xml;
 using System.Xml.Linq;
 using Xunit;
@@ -68,6 +69,30 @@ namespace WMIOperator.Tests
             Assert.Equal("", Field(xml, "CS_Model"));
             Assert.Equal("SN-0042-7731", Field(xml, "BIOS_SN"));
             Assert.Equal("Licensed", Field(xml, "OS_LicenseStatus"));
+        }
+
+        [Fact]
+        public void AMachineWithNoOemKeyStillGathersEverySection()
+        {
+            TestMachine.Prepare(repository => repository.Root.Element("SoftwareLicensingService").Attribute("OA3xOriginalProductKey").Remove());
+            XmlDocument xml = TestMachine.Load();
+
+            Assert.Equal("", Field(xml, "BIOS_OEMKey"));
+            Assert.Equal("SN-0042-7731", Field(xml, "BIOS_SN"));
+            Assert.Equal(2, xml.GetElementsByTagName("CPU_Name").Count);
+            Assert.Equal("Licensed", Field(xml, "OS_LicenseStatus"));
+        }
+
+        [Fact]
+        public void AFailingStepIsLoggedAndTheLoadIsNotMarkedDone()
+        {
+            TestMachine.Prepare(repository => repository.Root.Element("Win32_Processor").Attribute("Name").Remove());
+            var loader = new DataLoader();
+            TestMachine.Load(loader);
+
+            Assert.Contains("NullReferenceException", File.ReadAllText(TestMachine.LogFile));
+            // alreadyLoaded is set on the worker's side after ProgressDone: give it time to turn true.
+            Assert.False(SpinWait.SpinUntil(() => loader.alreadyLoaded, TimeSpan.FromSeconds(1)));
         }
     }
 }

@@ -58,10 +58,10 @@ namespace WMIOperator.Tests
             return productId;
         }
 
-        // Runs the load on DataLoader's worker and waits until it is done.
-        public static XmlDocument Load()
+        // Runs the load on DataLoader's worker (a new one unless given) and waits until it is done.
+        public static XmlDocument Load(DataLoader loader = null)
         {
-            var loader = new DataLoader();
+            loader = loader ?? new DataLoader();
             var done = new ManualResetEventSlim();
             loader.ProgressDone += (sender, e) => done.Set();
             loader.Loader();
