@@ -87,10 +87,10 @@ namespace WMIOperator
                 {
                     // Each property is assumed non-null; a null value throws and ends up in the
                     // log above.
-                    xml_CS_Name.InnerXml = (cs.Properties["DNSHostName"].Value).ToString();
-                    xml_CS_Domain.InnerXml = (cs.Properties["Domain"].Value).ToString();
-                    xml_CS_Manufacturer.InnerXml = (cs.Properties["Manufacturer"].Value).ToString();
-                    xml_CS_Model.InnerXml = (cs.Properties["Model"].Value).ToString();
+                    xml_CS_Name.InnerText = (cs.Properties["DNSHostName"].Value).ToString();
+                    xml_CS_Domain.InnerText = (cs.Properties["Domain"].Value).ToString();
+                    xml_CS_Manufacturer.InnerText = (cs.Properties["Manufacturer"].Value).ToString();
+                    xml_CS_Model.InnerText = (cs.Properties["Model"].Value).ToString();
 
                     
 
@@ -120,7 +120,7 @@ namespace WMIOperator
             {
                 XmlElement xml_BIOS_OEMKey = xmlDoc.CreateElement("BIOS_OEMKey");
                 xml_BIOS.AppendChild(xml_BIOS_OEMKey);
-                xml_BIOS_OEMKey.InnerXml = soft.Properties["OA3xOriginalProductKey"].Value?.ToString();
+                xml_BIOS_OEMKey.InnerText = soft.Properties["OA3xOriginalProductKey"].Value?.ToString();
             }
             // get the BIOS info
             ManagementObjectSearcher biosQuery = new ManagementObjectSearcher("select * from Win32_BIOS");
@@ -147,14 +147,14 @@ namespace WMIOperator
                 releaseDate = (bios.Properties["ReleaseDate"].Value).ToString(); 
                 // ReleaseDate comes back in the WMI CIM datetime text form and is converted before
                 // it is stored.
-                xml_BIOS_ReleaseDate.InnerXml = (ManagementDateTimeConverter.ToDateTime(releaseDate).ToString());
-                xml_BIOS_SN.InnerXml = (bios.Properties["SerialNumber"].Value).ToString();
-                xml_BIOS_Manufacturer.InnerXml = (bios.Properties["Manufacturer"].Value).ToString();
+                xml_BIOS_ReleaseDate.InnerText = (ManagementDateTimeConverter.ToDateTime(releaseDate).ToString());
+                xml_BIOS_SN.InnerText = (bios.Properties["SerialNumber"].Value).ToString();
+                xml_BIOS_Manufacturer.InnerText = (bios.Properties["Manufacturer"].Value).ToString();
                 // Only the major part uses ?., so a missing minor value throws here while a
                 // missing major value yields a leading ".".
-                xml_BIOS_Version.InnerXml = bios.Properties["SystemBiosMajorVersion"].Value?.ToString() + "."+ (bios.Properties["SystemBiosMinorVersion"].Value).ToString();
-                xml_BIOS_Status.InnerXml = (bios.Properties["Status"].Value).ToString();
-                xml_BIOS_EmbeddedControllerV.InnerXml = bios.Properties["EmbeddedControllerMajorVersion"].Value?.ToString() + "." + (bios.Properties["EmbeddedControllerMinorVersion"].Value).ToString();
+                xml_BIOS_Version.InnerText = bios.Properties["SystemBiosMajorVersion"].Value?.ToString() + "."+ (bios.Properties["SystemBiosMinorVersion"].Value).ToString();
+                xml_BIOS_Status.InnerText = (bios.Properties["Status"].Value).ToString();
+                xml_BIOS_EmbeddedControllerV.InnerText = bios.Properties["EmbeddedControllerMajorVersion"].Value?.ToString() + "." + (bios.Properties["EmbeddedControllerMinorVersion"].Value).ToString();
                 xml_BIOS_SMBIOSVersion.InnerText = (bios.Properties["SMBIOSMajorVersion"].Value?.ToString() + "."+ (bios.Properties["SMBIOSMinorVersion"].Value).ToString());
                 xmlDoc.Save(xmlFile_Path);
 
@@ -174,7 +174,7 @@ namespace WMIOperator
             {
                 XmlElement xml_CPU_Name = xmlDoc.CreateElement("CPU_Name");
                 xml_CPU.AppendChild(xml_CPU_Name);
-                xml_CPU_Name.InnerXml = (proc.Properties["Name"].Value).ToString();
+                xml_CPU_Name.InnerText = (proc.Properties["Name"].Value).ToString();
                 xmlDoc.Save(xmlFile_Path);
 
 
@@ -225,22 +225,22 @@ namespace WMIOperator
                 xml_OS.AppendChild(xml_OS_LicenseStatus);
 
                
-                xml_OS_Caption.InnerXml = (os.Properties["Caption"].Value).ToString();
+                xml_OS_Caption.InnerText = (os.Properties["Caption"].Value).ToString();
                 // DisplayVersion and UBR may be absent, and the null-conditional chain then leaves
                 // the element empty instead of throwing.
-                xml_OS_Version.InnerXml = ((RegistryKey)hklm.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion"))?.GetValue("DisplayVersion")?.ToString();
-                xml_OS_Build.InnerXml = (os.Properties["BuildNumber"].Value).ToString();
-                xml_OS_Revision.InnerXml = ((RegistryKey)hklm.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion"))?.GetValue("UBR")?.ToString();
-                xml_OS_SerialNumber.InnerXml = (os.Properties["SerialNumber"].Value).ToString();
-                xml_OS_Architecture.InnerXml = (os.Properties["OSArchitecture"].Value).ToString();
+                xml_OS_Version.InnerText = ((RegistryKey)hklm.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion"))?.GetValue("DisplayVersion")?.ToString();
+                xml_OS_Build.InnerText = (os.Properties["BuildNumber"].Value).ToString();
+                xml_OS_Revision.InnerText = ((RegistryKey)hklm.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion"))?.GetValue("UBR")?.ToString();
+                xml_OS_SerialNumber.InnerText = (os.Properties["SerialNumber"].Value).ToString();
+                xml_OS_Architecture.InnerText = (os.Properties["OSArchitecture"].Value).ToString();
 
                 installDate = (os.Properties["InstallDate"].Value).ToString();
-                xml_OS_InstallDate.InnerXml = (ManagementDateTimeConverter.ToDateTime(installDate).ToString());
+                xml_OS_InstallDate.InnerText = (ManagementDateTimeConverter.ToDateTime(installDate).ToString());
 
                 physMemory = (os.Properties["TotalVisibleMemorySize"].Value).ToString();
                 // TotalVisibleMemorySize is in kilobytes, so it is multiplied by 1024 before
                 // formatting. For example, 16,777,216 KB becomes "16.0 GB".
-                xml_OS_TotalVisibleMemory.InnerXml = (SizeSuffix(long.Parse(physMemory) * 1024)).ToString();
+                xml_OS_TotalVisibleMemory.InnerText = (SizeSuffix(long.Parse(physMemory) * 1024)).ToString();
 
                 //Checando status das key do Windows
                 ManagementObjectSearcher status = new ManagementObjectSearcher($@"SELECT * FROM SoftwareLicensingProduct WHERE ApplicationID = '55c92734-d682-4d71-983e-d6ec3f16059f' and LicenseStatus = 1");
@@ -263,7 +263,7 @@ namespace WMIOperator
                 //Checando key Windows
                 WinKeyFinder keyFinder = new WinKeyFinder();
                 keyFinder.GetWindowsProductKeyFromRegistry();
-                xml_OS_ProductKey.InnerXml = keyFinder.decryptedKey;
+                xml_OS_ProductKey.InnerText = keyFinder.decryptedKey;
                 xmlDoc.Save(xmlFile_Path);
 
             }

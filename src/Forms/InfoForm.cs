@@ -51,32 +51,31 @@ namespace WMIOperator.Forms
             xmlDoc_Temp.Load(filename: SystemInformation.ComputerName + "_TempData.xml");
 
             // Item(0) yields null when a tag is missing, so every field lookup below requires its
-            // tag to be present in the file. InnerXml returns the content with markup escaped.
-            txt_deviceName.Text = xmlDoc_Temp.GetElementsByTagName("CS_Name").Item(0).InnerXml;
-            txt_deviceDomain.Text = xmlDoc_Temp.GetElementsByTagName("CS_Domain").Item(0).InnerXml;
-            txt_deviceManufacturer.Text = xmlDoc_Temp.GetElementsByTagName("CS_Manufacturer").Item(0).InnerXml;
-            txt_deviceModel.Text = xmlDoc_Temp.GetElementsByTagName("CS_Model").Item(0).InnerXml;
-            txt_deviceSN.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_SN").Item(0).InnerXml;
-            txt_deviceID.Text = xmlDoc_Temp.GetElementsByTagName("OS_SerialNumber").Item(0).InnerXml;
-            txt_deviceRAM.Text = xmlDoc_Temp.GetElementsByTagName("OS_TotalVisibleMemory").Item(0).InnerXml;
-            txt_deviceCPU.Text = xmlDoc_Temp.GetElementsByTagName("CPU_Name").Item(0).InnerXml;
+            // tag to be present in the file. InnerText returns the stored text unescaped.
+            txt_deviceName.Text = xmlDoc_Temp.GetElementsByTagName("CS_Name").Item(0).InnerText;
+            txt_deviceDomain.Text = xmlDoc_Temp.GetElementsByTagName("CS_Domain").Item(0).InnerText;
+            txt_deviceManufacturer.Text = xmlDoc_Temp.GetElementsByTagName("CS_Manufacturer").Item(0).InnerText;
+            txt_deviceModel.Text = xmlDoc_Temp.GetElementsByTagName("CS_Model").Item(0).InnerText;
+            txt_deviceSN.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_SN").Item(0).InnerText;
+            txt_deviceID.Text = xmlDoc_Temp.GetElementsByTagName("OS_SerialNumber").Item(0).InnerText;
+            txt_deviceRAM.Text = xmlDoc_Temp.GetElementsByTagName("OS_TotalVisibleMemory").Item(0).InnerText;
+            txt_deviceCPU.Text = xmlDoc_Temp.GetElementsByTagName("CPU_Name").Item(0).InnerText;
 
-            txt_winEdition.Text = xmlDoc_Temp.GetElementsByTagName("OS_Caption").Item(0).InnerXml;
-            txt_winVersion.Text = xmlDoc_Temp.GetElementsByTagName("OS_Version").Item(0).InnerXml;
-            txt_winBuild.Text = xmlDoc_Temp.GetElementsByTagName("OS_Build").Item(0).InnerXml;
-            txt_winRevision.Text = xmlDoc_Temp.GetElementsByTagName("OS_Revision").Item(0).InnerXml;
-            txt_winArch.Text = xmlDoc_Temp.GetElementsByTagName("OS_Architecture").Item(0).InnerXml;
-            txt_winDate.Text = xmlDoc_Temp.GetElementsByTagName("OS_InstallDate").Item(0).InnerXml;
-            txt_winKey.Text = xmlDoc_Temp.GetElementsByTagName("OS_ProductKey").Item(0).InnerXml;
-            txt_activated.Text = xmlDoc_Temp.GetElementsByTagName("OS_LicenseStatus").Item(0).InnerXml;
+            txt_winEdition.Text = xmlDoc_Temp.GetElementsByTagName("OS_Caption").Item(0).InnerText;
+            txt_winVersion.Text = xmlDoc_Temp.GetElementsByTagName("OS_Version").Item(0).InnerText;
+            txt_winBuild.Text = xmlDoc_Temp.GetElementsByTagName("OS_Build").Item(0).InnerText;
+            txt_winRevision.Text = xmlDoc_Temp.GetElementsByTagName("OS_Revision").Item(0).InnerText;
+            txt_winArch.Text = xmlDoc_Temp.GetElementsByTagName("OS_Architecture").Item(0).InnerText;
+            txt_winDate.Text = xmlDoc_Temp.GetElementsByTagName("OS_InstallDate").Item(0).InnerText;
+            txt_winKey.Text = xmlDoc_Temp.GetElementsByTagName("OS_ProductKey").Item(0).InnerText;
+            txt_activated.Text = xmlDoc_Temp.GetElementsByTagName("OS_LicenseStatus").Item(0).InnerText;
 
-            txt_biosManufacturer.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_Manufacturer").Item(0).InnerXml;
-            txt_biosVersion.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_Version").Item(0).InnerXml;
-            txt_biosStatus.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_Status").Item(0).InnerXml;
-            txt_controllerVersion.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_EmbeddedControllerV").Item(0).InnerXml;
-            txt_biosReleaseDate.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_ReleaseDate").Item(0).InnerXml;
-            txt_oemKey.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_OEMKey").Item(0).InnerXml;
-            // InnerText returns the unescaped text, unlike the InnerXml reads above.
+            txt_biosManufacturer.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_Manufacturer").Item(0).InnerText;
+            txt_biosVersion.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_Version").Item(0).InnerText;
+            txt_biosStatus.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_Status").Item(0).InnerText;
+            txt_controllerVersion.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_EmbeddedControllerV").Item(0).InnerText;
+            txt_biosReleaseDate.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_ReleaseDate").Item(0).InnerText;
+            txt_oemKey.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_OEMKey").Item(0).InnerText;
             txt_smbiosVersion.Text = xmlDoc_Temp.GetElementsByTagName("BIOS_SMBIOSVersion").Item(0).InnerText;
         }
 
