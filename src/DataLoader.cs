@@ -190,6 +190,7 @@ namespace WMIOperator
             // 32-bit process that would otherwise be redirected.
             RegistryView registryView = Environment.Is64BitOperatingSystem ? RegistryView.Registry64 : RegistryView.Registry32;
             var hklm = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, registryView);
+            RegistryKey currentVersion = hklm.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion");
 
 
             ManagementObjectSearcher osQuery = new ManagementObjectSearcher("select * from Win32_OperatingSystem");
@@ -228,9 +229,9 @@ namespace WMIOperator
                 xml_OS_Caption.InnerText = (os.Properties["Caption"].Value).ToString();
                 // DisplayVersion and UBR may be absent, and the null-conditional chain then leaves
                 // the element empty instead of throwing.
-                xml_OS_Version.InnerText = ((RegistryKey)hklm.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion"))?.GetValue("DisplayVersion")?.ToString();
+                xml_OS_Version.InnerText = currentVersion?.GetValue("DisplayVersion")?.ToString();
                 xml_OS_Build.InnerText = (os.Properties["BuildNumber"].Value).ToString();
-                xml_OS_Revision.InnerText = ((RegistryKey)hklm.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion"))?.GetValue("UBR")?.ToString();
+                xml_OS_Revision.InnerText = currentVersion?.GetValue("UBR")?.ToString();
                 xml_OS_SerialNumber.InnerText = (os.Properties["SerialNumber"].Value).ToString();
                 xml_OS_Architecture.InnerText = (os.Properties["OSArchitecture"].Value).ToString();
 
@@ -267,6 +268,8 @@ namespace WMIOperator
                 xmlDoc.Save(xmlFile_Path);
 
             }
+            currentVersion?.Dispose();
+            hklm.Dispose();
         }
 
         // data load created on the splash.cs to be visualized in the members

@@ -41,13 +41,14 @@ namespace WMIOperator.Forms
                     // A zero width is bumped to one so some sliver of fill is always drawn.
                     if (rec.Width == 0) rec.Width = 1;
 
-                    SolidBrush brush = new SolidBrush(this.ForeColor);
-                    SolidBrush brush2 = new SolidBrush(this.BackColor);
-
-                    // This fill covers the themed bar drawn above, so only BackColor and ForeColor
-                    // show.
-                    offscreen.FillRectangle(brush2, backgroundRectangle);
-                    offscreen.FillRectangle(brush, 3, 3, rec.Width, rec.Height);
+                    using (SolidBrush brush = new SolidBrush(this.ForeColor))
+                    using (SolidBrush brush2 = new SolidBrush(this.BackColor))
+                    {
+                        // This fill covers the themed bar drawn above, so only BackColor and ForeColor
+                        // show.
+                        offscreen.FillRectangle(brush2, backgroundRectangle);
+                        offscreen.FillRectangle(brush, 3, 3, rec.Width, rec.Height);
+                    }
 
                     e.Graphics.DrawImage(offscreenImage, 0, 0);
                 }

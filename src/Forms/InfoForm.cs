@@ -110,10 +110,17 @@ namespace WMIOperator.Forms
                     textBox.BackColor = CurrentTheme.fgColor;
                     textBox.ForeColor = CurrentTheme.fontColor;
                     // Hiding the caret on focus keeps a blinking cursor out of the read-only
-                    // fields.
-                    textBox.GotFocus += delegate { HideCaret(textBox.Handle); };
+                    // fields. The handler is removed first so that each theme change does not
+                    // add another.
+                    textBox.GotFocus -= TextBox_GotFocus;
+                    textBox.GotFocus += TextBox_GotFocus;
                 }
             }
+        }
+
+        private void TextBox_GotFocus(object sender, EventArgs e)
+        {
+            HideCaret(((TextBox)sender).Handle);
         }
 
         private void SystemEvents_UserPreferenceChanged(object sender, UserPreferenceChangedEventArgs e)
