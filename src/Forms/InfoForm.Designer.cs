@@ -41,13 +41,13 @@ namespace WMIOperator.Forms
             this.txt_biosStatus = new System.Windows.Forms.TextBox();
             this.txt_biosVersion = new System.Windows.Forms.TextBox();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.label1 = new System.Windows.Forms.Label();
-            this.lbl_biosVersion = new System.Windows.Forms.Label();
-            this.btn_oemKey = new System.Windows.Forms.Button();
-            this.lbl_biosName = new System.Windows.Forms.Label();
-            this.label5 = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
+            this.lbl_smbiosVersion = new System.Windows.Forms.Label();
             this.lbl_biosManufacturer = new System.Windows.Forms.Label();
+            this.btn_oemKey = new System.Windows.Forms.Button();
+            this.lbl_biosVersion = new System.Windows.Forms.Label();
+            this.lbl_biosReleaseDate = new System.Windows.Forms.Label();
+            this.lbl_controllerVersion = new System.Windows.Forms.Label();
+            this.lbl_biosStatus = new System.Windows.Forms.Label();
             this.lbl_oemKey = new System.Windows.Forms.Label();
             this.grp_OS = new System.Windows.Forms.GroupBox();
             this.txt_winKey = new WMIOperator.Forms.CustomPasswordText(this.components);
@@ -212,13 +212,13 @@ namespace WMIOperator.Forms
             // 
             // panel3
             // 
-            this.panel3.Controls.Add(this.label1);
-            this.panel3.Controls.Add(this.lbl_biosVersion);
-            this.panel3.Controls.Add(this.btn_oemKey);
-            this.panel3.Controls.Add(this.lbl_biosName);
-            this.panel3.Controls.Add(this.label5);
-            this.panel3.Controls.Add(this.label6);
+            this.panel3.Controls.Add(this.lbl_smbiosVersion);
             this.panel3.Controls.Add(this.lbl_biosManufacturer);
+            this.panel3.Controls.Add(this.btn_oemKey);
+            this.panel3.Controls.Add(this.lbl_biosVersion);
+            this.panel3.Controls.Add(this.lbl_biosReleaseDate);
+            this.panel3.Controls.Add(this.lbl_controllerVersion);
+            this.panel3.Controls.Add(this.lbl_biosStatus);
             this.panel3.Controls.Add(this.lbl_oemKey);
             this.panel3.Dock = System.Windows.Forms.DockStyle.Left;
             this.panel3.Location = new System.Drawing.Point(3, 25);
@@ -226,25 +226,25 @@ namespace WMIOperator.Forms
             this.panel3.Size = new System.Drawing.Size(221, 131);
             this.panel3.TabIndex = 2;
             // 
-            // label1
+            // lbl_smbiosVersion
             // 
-            this.label1.BackColor = System.Drawing.Color.Transparent;
-            this.label1.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
-            this.label1.Location = new System.Drawing.Point(9, 53);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(209, 17);
-            this.label1.TabIndex = 3;
-            this.label1.Text = "SMBIOS Version";
+            this.lbl_smbiosVersion.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_smbiosVersion.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
+            this.lbl_smbiosVersion.Location = new System.Drawing.Point(9, 53);
+            this.lbl_smbiosVersion.Name = "lbl_smbiosVersion";
+            this.lbl_smbiosVersion.Size = new System.Drawing.Size(209, 17);
+            this.lbl_smbiosVersion.TabIndex = 3;
+            this.lbl_smbiosVersion.Text = "SMBIOS Version";
             // 
-            // lbl_biosVersion
+            // lbl_biosManufacturer
             // 
-            this.lbl_biosVersion.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_biosVersion.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
-            this.lbl_biosVersion.Location = new System.Drawing.Point(9, 0);
-            this.lbl_biosVersion.Name = "lbl_biosVersion";
-            this.lbl_biosVersion.Size = new System.Drawing.Size(209, 17);
-            this.lbl_biosVersion.TabIndex = 0;
-            this.lbl_biosVersion.Text = "Manufacturer";
+            this.lbl_biosManufacturer.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_biosManufacturer.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
+            this.lbl_biosManufacturer.Location = new System.Drawing.Point(9, 0);
+            this.lbl_biosManufacturer.Name = "lbl_biosManufacturer";
+            this.lbl_biosManufacturer.Size = new System.Drawing.Size(209, 17);
+            this.lbl_biosManufacturer.TabIndex = 0;
+            this.lbl_biosManufacturer.Text = "Manufacturer";
             // 
             // btn_oemKey
             // 
@@ -260,45 +260,45 @@ namespace WMIOperator.Forms
             this.btn_oemKey.UseVisualStyleBackColor = false;
             this.btn_oemKey.Click += new System.EventHandler(this.btn_oemKey_Click);
             // 
-            // lbl_biosName
+            // lbl_biosVersion
             // 
-            this.lbl_biosName.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_biosName.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
-            this.lbl_biosName.Location = new System.Drawing.Point(9, 18);
-            this.lbl_biosName.Name = "lbl_biosName";
-            this.lbl_biosName.Size = new System.Drawing.Size(209, 17);
-            this.lbl_biosName.TabIndex = 1;
-            this.lbl_biosName.Text = "Version";
+            this.lbl_biosVersion.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_biosVersion.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
+            this.lbl_biosVersion.Location = new System.Drawing.Point(9, 18);
+            this.lbl_biosVersion.Name = "lbl_biosVersion";
+            this.lbl_biosVersion.Size = new System.Drawing.Size(209, 17);
+            this.lbl_biosVersion.TabIndex = 1;
+            this.lbl_biosVersion.Text = "Version";
             // 
-            // label5
+            // lbl_biosReleaseDate
             // 
-            this.label5.BackColor = System.Drawing.Color.Transparent;
-            this.label5.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
-            this.label5.Location = new System.Drawing.Point(9, 87);
-            this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(120, 17);
-            this.label5.TabIndex = 5;
-            this.label5.Text = "Release Date";
+            this.lbl_biosReleaseDate.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_biosReleaseDate.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
+            this.lbl_biosReleaseDate.Location = new System.Drawing.Point(9, 87);
+            this.lbl_biosReleaseDate.Name = "lbl_biosReleaseDate";
+            this.lbl_biosReleaseDate.Size = new System.Drawing.Size(120, 17);
+            this.lbl_biosReleaseDate.TabIndex = 5;
+            this.lbl_biosReleaseDate.Text = "Release Date";
             // 
-            // label6
+            // lbl_controllerVersion
             // 
-            this.label6.BackColor = System.Drawing.Color.Transparent;
-            this.label6.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
-            this.label6.Location = new System.Drawing.Point(9, 70);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(209, 17);
-            this.label6.TabIndex = 4;
-            this.label6.Text = "Controller Version";
+            this.lbl_controllerVersion.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_controllerVersion.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
+            this.lbl_controllerVersion.Location = new System.Drawing.Point(9, 70);
+            this.lbl_controllerVersion.Name = "lbl_controllerVersion";
+            this.lbl_controllerVersion.Size = new System.Drawing.Size(209, 17);
+            this.lbl_controllerVersion.TabIndex = 4;
+            this.lbl_controllerVersion.Text = "Controller Version";
             // 
-            // lbl_biosManufacturer
+            // lbl_biosStatus
             // 
-            this.lbl_biosManufacturer.BackColor = System.Drawing.Color.Transparent;
-            this.lbl_biosManufacturer.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
-            this.lbl_biosManufacturer.Location = new System.Drawing.Point(9, 35);
-            this.lbl_biosManufacturer.Name = "lbl_biosManufacturer";
-            this.lbl_biosManufacturer.Size = new System.Drawing.Size(209, 17);
-            this.lbl_biosManufacturer.TabIndex = 2;
-            this.lbl_biosManufacturer.Text = "Status";
+            this.lbl_biosStatus.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_biosStatus.Font = new System.Drawing.Font("Segoe UI Variable Small", 9.75F);
+            this.lbl_biosStatus.Location = new System.Drawing.Point(9, 35);
+            this.lbl_biosStatus.Name = "lbl_biosStatus";
+            this.lbl_biosStatus.Size = new System.Drawing.Size(209, 17);
+            this.lbl_biosStatus.TabIndex = 2;
+            this.lbl_biosStatus.Text = "Status";
             // 
             // lbl_oemKey
             // 
@@ -782,12 +782,12 @@ namespace WMIOperator.Forms
         private TextBox txt_biosStatus;
         private TextBox txt_biosVersion;
         private Panel panel3;
-        private Label label1;
-        private Label lbl_biosVersion;
-        private Label lbl_biosName;
-        private Label label5;
-        private Label label6;
+        private Label lbl_smbiosVersion;
         private Label lbl_biosManufacturer;
+        private Label lbl_biosVersion;
+        private Label lbl_biosReleaseDate;
+        private Label lbl_controllerVersion;
+        private Label lbl_biosStatus;
         private Label lbl_oemKey;
         private CustomPasswordText txt_oemKey;
         private GroupBox grp_OS;
