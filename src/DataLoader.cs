@@ -241,7 +241,7 @@ namespace WMIOperator
                 physMemory = (os.Properties["TotalVisibleMemorySize"].Value).ToString();
                 // TotalVisibleMemorySize is in kilobytes, so it is multiplied by 1024 before
                 // formatting. For example, 16,777,216 KB becomes "16.0 GB".
-                xml_OS_TotalVisibleMemory.InnerText = (SizeSuffix(long.Parse(physMemory) * 1024)).ToString();
+                xml_OS_TotalVisibleMemory.InnerText = SizeSuffix(long.Parse(physMemory) * 1024);
 
                 //Checando status das key do Windows
                 ManagementObjectSearcher status = new ManagementObjectSearcher($@"SELECT * FROM SoftwareLicensingProduct WHERE ApplicationID = '55c92734-d682-4d71-983e-d6ec3f16059f' and LicenseStatus = 1");
