@@ -42,11 +42,11 @@ namespace WMIOperator.Forms
                     if (rec.Width == 0) rec.Width = 1;
 
                     using (SolidBrush brush = new SolidBrush(this.ForeColor))
-                    using (SolidBrush brush2 = new SolidBrush(this.BackColor))
+                    using (SolidBrush backgroundBrush = new SolidBrush(this.BackColor))
                     {
                         // This fill covers the themed bar drawn above, so only BackColor and ForeColor
                         // show.
-                        offscreen.FillRectangle(brush2, backgroundRectangle);
+                        offscreen.FillRectangle(backgroundBrush, backgroundRectangle);
                         offscreen.FillRectangle(brush, 3, 3, rec.Width, rec.Height);
                     }
 
